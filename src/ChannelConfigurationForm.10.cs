@@ -142,118 +142,118 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 
 			initializing = true;
 
-			// The eight user-number up-downs must accept 1 to 16; setting NumericUpDown.Value
+			// The sixteen user-number up-downs must accept 1 to 16; setting NumericUpDown.Value
 			// outside Minimum and Maximum throws ArgumentOutOfRangeException.
 			switch (item.Index)
 			{
-				// Item 0 counts up from 1 to 8 across the controls, and item 1 counts down from 8
+				// Item 0 counts up from 1 to 16 across the controls, and item 1 counts down from 16
 				// to 1.
 				case 0:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = i+1;
 					}
 						break;
 				case 1:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
-						m_truncChUNumNumericUpDown[i].Value = 8-i;
+						m_truncChUNumNumericUpDown[i].Value = 16-i;
 					}
 						break;
-				// Items 2 to 17 set all eight controls to the item index minus 1; for example,
+				// Items 2 to 17 set all sixteen controls to the item index minus 1; for example,
 				// item 2 gives 1 and item 17 gives 16.
 				case 2:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 1;
 					}
 						break;
 				case 3:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 2;
 					}
 						break;
 				case 4:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 3;
 					}
 						break;
 				case 5:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 4;
 					}
 						break;
 				case 6:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 5;
 					}
 						break;
 				case 7:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 6;
 					}
 						break;
 				case 8:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 7;
 					}
 						break;
 				case 9:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 8;
 					}
 						break;
 				case 10:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 9;
 					}
 						break;
 				case 11:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 10;
 					}
 						break;
 				case 12:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 11;
 					}
 						break;
 				case 13:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 12;
 					}
 						break;
 				case 14:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 13;
 					}
 						break;
 				case 15:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 14;
 					}
 						break;
 				case 16:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 15;
 					}
 						break;
 				case 17:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						m_truncChUNumNumericUpDown[i].Value = 16;
 					}
@@ -278,22 +278,22 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 			// status display is not refreshed here.
 			switch (item.Index)
 			{
-				// Item 0 gives data box i index i, that is 0 to 7. Items 1 and 2 give every box
+				// Item 0 gives data box i index i, that is 0 to 15. Items 1 and 2 give every box
 				// index 16 or 17, so each list needs at least 18 items.
 				case 0:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						(trchDataComboBox[i] as ComboBox).SelectedIndex = i;
 					}
 						break;
 				case 1:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						(trchDataComboBox[i] as ComboBox).SelectedIndex = 16;
 					}
 						break;
 				case 2:
-					for(int i=0;i<8;i++)
+					for(int i=0;i<16;i++)
 					{
 						(trchDataComboBox[i] as ComboBox).SelectedIndex = 17;
 					}
@@ -399,9 +399,8 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 					return;
 			}
 
-			// Only the first eight channels have up-down controls, so only their offsets are read
-			// back from the component and shown.
-			for(int i=0;i<8;i++)
+			// The offsets of all 16 channels are read back from the component and shown.
+			for(int i=0;i<16;i++)
 			{
 				m_truncChTimeOffsetNumericUpDown[i].Value = Convert.ToDecimal(m_component.getTruncatedChannelTimeOffset(TimeSlot, i));
 			}

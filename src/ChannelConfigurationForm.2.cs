@@ -7,8 +7,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using StartCE;
-using RemoteWindows;
 
 namespace TDSCDMA_TSM_RT_RemotePCApp
 {

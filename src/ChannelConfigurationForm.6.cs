@@ -752,6 +752,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             this.m_continuousChannel7TimeOffsetNumericUpDown.Name = "m_continuousChannel7TimeOffsetNumericUpDown";
             this.m_continuousChannel7TimeOffsetNumericUpDown.Size = new System.Drawing.Size(56, 20);
             this.m_continuousChannel7TimeOffsetNumericUpDown.TabIndex = 325;
+            this.m_continuousChannel7TimeOffsetNumericUpDown.Tag = "7";
             this.m_continuousChannel7TimeOffsetNumericUpDown.TextAlign =
                 System.Windows.Forms.HorizontalAlignment.Right;
             this.m_continuousChannel7TimeOffsetNumericUpDown.Validating +=

@@ -13,7 +13,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib;
-using TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO.Interface;
+using static TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO.Interface;
 
 namespace TDSCDMA_TSM_RT_RemotePCApp
 {

@@ -156,6 +156,30 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 			e.Graphics.DrawLine(Pens.Gray, 0, (iHeight / 2), iWidth-1, (iHeight / 2));
 		}
 
+		/// <summary>
+		/// Shows each slot's power: TS0-TS6 (0-6), DwPTS (7) and UpPTS (8). The dBm box gets the
+		/// ESG amplitude plus the slot's relative power; slotPower keeps the relative dB for the
+		/// bars, below -30 dB (no bar) for a slot that is off.
+		/// </summary>
+		private void updateAbsoluteSlotPowerDisplay()
+		{
+			TextBox[] dbmBoxes = { m_timeSlot0PowerDbmTextBox, m_timeSlot1PowerDbmTextBox, m_timeSlot2PowerDbmTextBox,
+				m_timeSlot3PowerDbmTextBox, m_timeSlot4PowerDbmTextBox, m_timeSlot5PowerDbmTextBox,
+				m_timeSlot6PowerDbmTextBox, m_dwptsPowerDbmTextBox, m_upptsPowerDbmTextBox };
+			PictureBox[] bars = { m_TS0PictureBox, m_TS1PictureBox, m_TS2PictureBox, m_TS3PictureBox,
+				m_TS4PictureBox, m_TS5PictureBox, m_TS6PictureBox, m_DwPTSPictureBox, m_UpPTSPictureBox };
+			double amplitude = m_component.getRemoteEsgAmplitude_dbm();
+			for (int i = 0; i < 9; i++)
+			{
+				double relativePower = m_tools.m_getTimeSlotRelativePower(i);
+				bool isOn = (i < 7) ? m_component.getTimeSlotIsOn(i)
+					: ((i == 7) ? m_component.getDwPTSIsOn() : m_component.getUpPTSIsOn());
+				slotPower[i] = isOn ? relativePower : -999.0;
+				dbmBoxes[i].Text = (amplitude + relativePower).ToString("0.00");
+				bars[i].Invalidate();
+			}
+		}
+
 		// function, set display format.
 		private void SetSwitchingPointPanelsVisibility(int switchingPoint)
 		{

@@ -110,7 +110,6 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
         private Label m_esgFrequencyGhzLabel;
         private Label m_esgAmplitudeDbmLabel;
         private MenuItem m_sigGenIOMenuItem;
-        private IContainer components;
         private Label m_filterBBTlabel;
         private Panel m_filterNyquistParamsPanel;
         private NumericUpDown m_filterBBTNumericUpDown;

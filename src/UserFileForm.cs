@@ -13,9 +13,7 @@ using System.IO;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TDSCDMA_TSM_RT_RemotePCApp.ModelLib;
 using TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib;
-using TDSCDMA_TSM_RT_RemotePCApp.TsmRecallLib;
 namespace TDSCDMA_TSM_RT_RemotePCApp
 {
     /// <summary>

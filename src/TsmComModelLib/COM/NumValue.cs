@@ -56,6 +56,13 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
 			this.StepCheck = stepCheck;
 			m_default = m_value;
 		}
+		/// <summary>
+		/// A whole number kept within max and min, in steps of 1 with no fraction.
+		/// </summary>
+		public NumValue(int Value, int max, int min)
+			: this(Value, max, min, 1, 0, true, false)
+		{
+		}
 		public NumValue(double Value, double max, double min, double step, int fraction, bool rangeCheck, bool stepCheck)
 		{
 			this.doubleValue = Value;
