@@ -35,6 +35,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 				m_truncChUNumNumericUpDown[i].Value = m_component.getTruncatedChannelUserNumber(TimeSlot, i);
 				m_truncChMOLabel[i].Text = m_tools.calcMidambleOffsetValue(m_component.getTruncatedChannelUserNumber(TimeSlot, i)).ToString();
 				m_truncChTimeOffsetNumericUpDown[i].Value = Convert.ToDecimal(m_component.getTruncatedChannelTimeOffset(TimeSlot, i));
+				Controls.Find("m_trCH" + i.ToString() + "SlotButton", true)[0].Text = TimeSlot.ToString();
 			}
 			for (int i = 0; i < 8; i++)
 			{

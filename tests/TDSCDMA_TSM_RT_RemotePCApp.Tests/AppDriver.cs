@@ -44,6 +44,33 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
             }
         }
 
+        /// <summary>
+        /// Runs open, which shows a modal dialog, and runs onDialog from inside that dialog's
+        /// message loop; onDialog must close the dialog. An assertion failing in onDialog closes
+        /// every dialog left open and fails the test after open returns.
+        /// </summary>
+        public static void WhileModal(Action open, Action onDialog)
+        {
+            Exception failure = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 300;
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                try { onDialog(); }
+                catch (Exception e)
+                {
+                    failure = e;
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                        if (f.Modal) f.Close();
+                }
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            if (failure != null) throw new Exception("in the dialog: " + failure.Message, failure);
+        }
+
         public static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, Any).GetValue(owner);
