@@ -30,6 +30,7 @@ namespace InstrumentStandIn
         public readonly List<string> Received = new List<string>();
         readonly Dictionary<string, string> settings = new Dictionary<string, string>();
         TcpListener listener;
+        TcpClient client;
         Thread thread;
 
         public static int Main(string[] args)
@@ -62,9 +63,12 @@ namespace InstrumentStandIn
             thread.Start();
         }
 
+        /// <summary>Stops listening and drops the connection being served.</summary>
         public void Stop()
         {
             listener.Stop();
+            lock (Received)
+                if (client != null) client.Close();
             thread.Join();
         }
 
@@ -72,14 +76,16 @@ namespace InstrumentStandIn
         {
             while (true)
             {
-                TcpClient client;
-                try { client = listener.AcceptTcpClient(); }
+                TcpClient accepted;
+                try { accepted = listener.AcceptTcpClient(); }
                 catch (SocketException) { return; }
                 catch (ObjectDisposedException) { return; }
-                using (client)
+                lock (Received) client = accepted;
+                using (accepted)
                 {
-                    try { Converse(client.GetStream()); }
+                    try { Converse(accepted.GetStream()); }
                     catch (IOException) { }
+                    catch (ObjectDisposedException) { }
                 }
             }
         }
