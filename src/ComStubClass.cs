@@ -156,13 +156,14 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 		//============================================================
 		public TsmComModelLib.COM.DataSource.Type fromScpiStringToDataSourceType(string type, string fix4)
 		{
-			// Only type is compared case-insensitively; fix4 must match exactly. An unknown fix4
-			// pattern or an unknown type falls back to F0000, so ("fix4", "0101") gives F0101
-			// while ("fix4", "101") gives F0000.
+			// Only type is compared case-insensitively. fix4 is the pattern's decimal value, as
+			// SCPI_Fix4 writes it, and is matched as four binary digits. A value outside 0..15 or
+			// an unknown type falls back to F0000, so ("fix4", "5") gives F0101 while ("fix4",
+			// "16") gives F0000.
 			switch (type.ToUpper())
 			{
 				case "FIX4":
-					switch (fix4)
+					switch (Convert.ToString(int.Parse(fix4), 2).PadLeft(4, '0'))
 					{
 						case "0000"   : return TsmComModelLib.COM.DataSource.Type.F0000;
 						case "0001"   : return TsmComModelLib.COM.DataSource.Type.F0001;
