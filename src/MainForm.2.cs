@@ -441,6 +441,12 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 			// The help file itself is the file name, so the system opens it with its associated
 			// viewer.
 			helpProcess.StartInfo.FileName = m_helpProvider.HelpNamespace;
+			// Mono does not open a document with its viewer, so under Linux xdg-open opens it.
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				helpProcess.StartInfo.FileName = "xdg-open";
+				helpProcess.StartInfo.Arguments = "\"" + m_helpProvider.HelpNamespace + "\"";
+			}
             // Without EnableRaisingEvents the Exited event never fires.
             helpProcess.EnableRaisingEvents = true;
             // Any failure to start, such as a missing file, is swallowed: nothing is shown and the
