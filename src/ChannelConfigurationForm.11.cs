@@ -349,7 +349,6 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 		private void m_scaleToTargetTimeSlotPowerButton_Click(object sender, EventArgs e)
 		{
 			m_tools.m_normalizeChannelPowersInTimeSlot(TimeSlot);
-			m_tools.applyNeeded();
 			UpdateComponentValues();
 			calcSlotPowers();
 		}
@@ -360,7 +359,6 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 		private void m_closeButton_Click(object sender, EventArgs e)
 		{
 			m_tools.m_normalizeChannelPowersInTimeSlot(TimeSlot);
-			m_tools.applyNeeded();
 			Close();
 		}
 

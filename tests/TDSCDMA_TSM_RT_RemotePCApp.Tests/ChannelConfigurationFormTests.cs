@@ -34,6 +34,10 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
                         continuous.Close();
                     });
                     Assert.True(AppDriver.Get<CheckBox>(dialog, "m_continuousChannel3StateCheckBox").Checked);
+                    TextBox current = AppDriver.Get<TextBox>(dialog, "m_curPowerTextBox");
+                    Assert.Equal("Cur Timeslot Power = 0.98dB", current.Text);
+                    AppDriver.Get<Button>(dialog, "m_scaleToTargetTimeSlotPowerButton").PerformClick();
+                    Assert.Equal("Cur Timeslot Power = 0.00dB", current.Text);
                     AppDriver.Get<Button>(dialog, "m_closeButton").PerformClick();
                 });
                 Assert.True(model.getTruncatedChannelIsOn(2, 0));
@@ -43,7 +47,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
                 Assert.Equal(3, model.List_SFCC_TRUNC.getIndex(model.getTruncatedChannelSFCC(2, 1)));
                 Assert.Equal(2, model.getContinuousChannelSlotNumber(3));
                 Assert.True(model.getContinuousChannelIsOn(3));
-                // Close scaled the three channels: channel 1 stays 3 dB under channel 0.
+                // Scaling keeps channel 1 3 dB under channel 0.
                 Assert.Equal(-3.0, model.getTruncatedChannelPower_db(2, 1) - model.getTruncatedChannelPower_db(2, 0), 2);
             }
         }
