@@ -24,7 +24,6 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 		private void UpdateComponentValues()
 		{
 			initializing = true;
-			m_maxUserNumber = m_component.getMaxNumUsers();
 			for (int i = 0; i < 16; i++)
 			{
 				m_truncChStateCheckBox[i].Checked = m_component.getTruncatedChannelIsOn(TimeSlot, i);
@@ -98,7 +97,6 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 		private void showSlotPower()
 		{
 			m_timeSlotPower_dB = m_tools.m_getTimeSlotRelativePower(TimeSlot);
-			m_timeSlotPower_dBm = m_component.getRemoteEsgAmplitude_dbm() + m_timeSlotPower_dB;
 			m_tsPowerTextBox.Text = "Target Timeslot Power = " + m_timeSlotPower_dB.ToString("0.00") + "dB";
 			calcSlotPowers();
 		}
