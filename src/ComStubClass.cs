@@ -905,6 +905,8 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 				// skipped.
 				m_defaultDir = defaultDir;
 				m_filename = filename;
+
+				regKey.Close();
 			}
 
 		}
