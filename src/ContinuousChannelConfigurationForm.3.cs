@@ -575,7 +575,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             }
             else
             {
-                this.m_PCBSourceUserDataButton.Enabled = true;
+                this.m_PCBSourceUserDataButton.Enabled = false;
             }
         }
 
@@ -600,7 +600,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             }
             else
             {
-                this.m_TCBSourceUserDataButton.Enabled = true;
+                this.m_TCBSourceUserDataButton.Enabled = false;
             }
         }
 
@@ -625,7 +625,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             }
             else
             {
-                this.m_SCBSourceUserDataButton.Enabled = true;
+                this.m_SCBSourceUserDataButton.Enabled = false;
             }
         }
 
@@ -650,7 +650,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             }
             else
             {
-                this.m_Data0SourceUserDataButton.Enabled = true;
+                this.m_Data0SourceUserDataButton.Enabled = false;
             }
         }
 
@@ -675,7 +675,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             }
             else
             {
-                this.m_Data1SourceUserDataButton.Enabled = true;
+                this.m_Data1SourceUserDataButton.Enabled = false;
             }
         }
 

@@ -31,6 +31,11 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
                     {
                         Assert.Equal(3, continuous.currentEditChannel);
                         AppDriver.Get<CheckBox>(continuous, "m_StateCheckBox").Checked = true;
+                        ComboBox data0 = AppDriver.Get<ComboBox>(continuous, "m_Data0ComboBox");
+                        data0.SelectedIndex = data0.FindStringExact("USER");
+                        Assert.True(AppDriver.Get<Button>(continuous, "m_Data0SourceUserDataButton").Enabled);
+                        data0.SelectedIndex = data0.FindStringExact("PN9");
+                        Assert.False(AppDriver.Get<Button>(continuous, "m_Data0SourceUserDataButton").Enabled);
                         continuous.Close();
                     });
                     Assert.True(AppDriver.Get<CheckBox>(dialog, "m_continuousChannel3StateCheckBox").Checked);
