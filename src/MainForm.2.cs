@@ -238,17 +238,22 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 				// way.
 				if ((myStream = saveSetupFileDialog.OpenFile()) != null)
 				{
-					// saveRecall serializes the current model to the stream.
-					saveRecall.WriteCurrentSettings(myStream);
-					// Close is not in a finally block, so a write that throws leaves the stream
-					// unclosed and skips the bookkeeping below.
-					myStream.Close();
+					try
+					{
+						// saveRecall serializes the current model to the stream.
+						saveRecall.WriteCurrentSettings(myStream);
+					}
+					finally
+					{
+						// Close is in a finally block, so the stream is closed even when the write
+						// throws; a throwing write still skips the bookkeeping below.
+						myStream.Close();
+					}
 				}
 				// The chosen file becomes the default name for the next Save, Save As or Load.
 				m_tools.m_filename      = saveSetupFileDialog.FileName;
-				// The stored directory is the dialog's InitialDirectory, the value assigned above
-				// when one was set.
-				m_tools.m_defaultDir    = saveSetupFileDialog.InitialDirectory;
+				// The stored directory is the folder of the chosen file.
+				m_tools.m_defaultDir    = System.IO.Path.GetDirectoryName(saveSetupFileDialog.FileName);
 				// setSystemVariables runs after both name fields are set, so it sees the new
 				// values.
 				m_tools.setSystemVariables();
@@ -286,15 +291,21 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 				// A null stream skips the write but still records the name.
 				if ((myStream = saveSetupFileDialog.OpenFile()) != null)
 				{
-					// Same serializer call as Save.
-					saveRecall.WriteCurrentSettings(myStream);
-					// Closed immediately after writing.
-					myStream.Close();
+					try
+					{
+						// Same serializer call as Save.
+						saveRecall.WriteCurrentSettings(myStream);
+					}
+					finally
+					{
+						// Closed after writing, also when the write throws.
+						myStream.Close();
+					}
 				}
 				// The new name and folder become the defaults for later dialogs.
 				m_tools.m_filename      = saveSetupFileDialog.FileName;
-				// As in Save, the folder recorded is InitialDirectory.
-				m_tools.m_defaultDir    = saveSetupFileDialog.InitialDirectory;
+				// As in Save, the folder recorded is that of the chosen file.
+				m_tools.m_defaultDir    = System.IO.Path.GetDirectoryName(saveSetupFileDialog.FileName);
 				// Pushes the updated name and folder through m_tools.
 				m_tools.setSystemVariables();
 
@@ -331,11 +342,17 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 				// was opened.
 				if ((myStream = openSetupFileDialog.OpenFile()) != null)
 				{
-					// Replaces the model contents from the file before any control is touched.
-					saveRecall.ReadSavedSettings(myStream);
-					// The stream is closed before the UI refresh, so the file is not held open
-					// during it.
-					myStream.Close();
+					try
+					{
+						// Replaces the model contents from the file before any control is touched.
+						saveRecall.ReadSavedSettings(myStream);
+					}
+					finally
+					{
+						// The stream is closed before the UI refresh, so the file is not held open
+						// during it.
+						myStream.Close();
+					}
 					// Update values in the UI
 					updateComponentValues();
 
@@ -354,7 +371,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 					// The loaded file becomes the target of the next plain Save.
 					m_tools.m_filename      = openSetupFileDialog.FileName;
 					// Folder is recorded as in the save dialogs.
-					m_tools.m_defaultDir    = openSetupFileDialog.InitialDirectory;
+					m_tools.m_defaultDir    = System.IO.Path.GetDirectoryName(openSetupFileDialog.FileName);
 					// Pushes the updated name and folder through m_tools.
 					m_tools.setSystemVariables();
 
@@ -449,15 +466,16 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 			}
             // Without EnableRaisingEvents the Exited event never fires.
             helpProcess.EnableRaisingEvents = true;
-            // Any failure to start, such as a missing file, is swallowed: nothing is shown and the
-            // handler simply returns.
+            // Any failure to start, such as a missing file, is reported in a message box and the
+            // handler then returns.
             try
             {
                 // Start returns immediately; the form stays usable while help is open.
                 helpProcess.Start();
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Help", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 		}
 
@@ -467,6 +485,11 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
         /// </summary>
         private void helpProcessExited(object sender, EventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventHandler(helpProcessExited), sender, e);
+                return;
+            }
             // When the help viewer closes, the main window is raised and focused again.
             TopLevel = true;
             // BringToFront then Focus return the user to this window.
