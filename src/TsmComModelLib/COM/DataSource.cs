@@ -277,7 +277,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
                 switch (value)
                 {
                     case "File": m_type = Type.FILE; break;
-                    case "Digital Interface": m_type = Type.DIG; break;
+                    case "Digital Interface": case "Digital interface": m_type = Type.DIG; break;
                     case "0x0000": m_type = Type.F0000; break;
                     case "0x0001": m_type = Type.F0001; break;
                     case "0x0010": m_type = Type.F0010; break;
