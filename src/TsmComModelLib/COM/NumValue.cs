@@ -129,7 +129,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
 					}
 					if(m_stepCheck)
 					{
-						decimal tmp = (tmp_value - m_minLimit)/m_step;
+						decimal tmp = Math.Round((tmp_value - m_minLimit)/m_step);
 						tmp_value = (decimal)((decimal)tmp*m_step + m_minLimit);
 					}
 				}
