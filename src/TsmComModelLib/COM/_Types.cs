@@ -140,10 +140,9 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
   public class List_ClockSource
   {
     /// <summary>
-    /// Static, so every instance shares one array, and each new instance replaces it with fresh
-    /// objects; Items on any instance returns the most recently built array.
+    /// Each instance builds its own array of fresh objects; Items returns that instance's array.
     /// </summary>
-    protected static ClockSource[] list;
+    protected ClockSource[] list;
     protected int m_default_index;
     public List_ClockSource()
     {
