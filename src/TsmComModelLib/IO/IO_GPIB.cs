@@ -351,6 +351,10 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO
                     {
                         Console.WriteLine("GPIB:Open:DefaultRM = {0} viSession =  {1}", m_defaultRM, m_vi);
                     }
+                    if (!ok)
+                    {
+                        viClose(m_defaultRM);
+                    }
                 }
             }
             catch (Exception e)
