@@ -99,6 +99,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO
                 if (Dns.GetHostByName(nameOrIP) == null)
                 {
                     if (this.m_debug == true) Console.WriteLine("LAN:Can not find {0}.", nameOrIP);
+                    tcpc.Close();
                     this.m_lanConnected = false;
                     return false;
                 }
@@ -108,6 +109,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO
             catch (System.Exception ex)
             {
                 if (this.m_debug == true) Console.WriteLine("LAN:Can not find {0}.", nameOrIP, ex.Message);
+                tcpc.Close();
                 this.m_lanConnected = false;
                 return false;
             }
@@ -123,6 +125,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO
             catch (System.InvalidOperationException)
             {
                 if (this.m_debug == true) Console.WriteLine("GPIBCan not connect {0}.", nameOrIP);
+                tcpc.Close();
                 this.m_lanConnected = false;
                 return false;
             }
@@ -184,7 +187,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO
                 // slowly sent reply may need several calls. On a timeout or socket error the
                 // exception is logged and the empty string is returned.
                 nBytes = s.Read(receiveBytes, 0, receiveBytes.Length);
-                retString = Encoding.ASCII.GetString(receiveBytes);
+                retString = Encoding.ASCII.GetString(receiveBytes, 0, nBytes);
                 if (this.m_debug == true)
                 {
                     Console.WriteLine("LAN:Receive() read {0} , \"{1}\" done.", nBytes, retString);
