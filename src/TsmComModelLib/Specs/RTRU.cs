@@ -76,20 +76,20 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.Specs
             m_dataErr = new COM.DataErr[] { new COM.DataErr(COM.DataErr.Type.NONE), new COM.DataErr(COM.DataErr.Type.NONE) };
         }
         /// <summary>
-        /// Sets up the same fields and defaults as the parameterless constructor.
+        /// Sets up the same fields as the parameterless constructor, taking slot, channel, power,
+        /// spreading factor, user number and timing offset from the caller.
         /// </summary>
         public RTRU(int slotNo, int chNo, double power, COM.SFCC_CONT.Type sfcc, 
             COM.DataSource.Type datatype1, int userNumber, double timingOffset)
         {
-            m_slotNo = new COM.NumValue(0, 6, 0);
-            m_channelNo = new COM.NumValue(0, 15, 0);
+            m_slotNo = new COM.NumValue(slotNo, 6, 0);
+            m_channelNo = new COM.NumValue(chNo, 15, 0);
             m_state = new COM.State(false);
-            m_power = new COM.NumValue(-3.0, 0.0, -60, 0.001, 3, true, true);
-            // The one setting taken from the caller; the parameterless constructor fixes it at
-            // SF16C1C2.
+            m_power = new COM.NumValue(power, 0.0, -60, 0.001, 3, true, true);
+            // Taken from the caller; the parameterless constructor fixes it at SF16C1C2.
             m_sfcc = new COM.SFCC_CONT(sfcc);
-            m_user = new COM.NumValue(1, 16, 1);
-            m_timingOffset = new COM.NumValue(0.0, 5.0, -5.0, 0.125, 3, true, true);
+            m_user = new COM.NumValue(userNumber, 16, 1);
+            m_timingOffset = new COM.NumValue(timingOffset, 5.0, -5.0, 0.125, 3, true, true);
             #region "Fix error"
             if (m_0 == null)
             {
