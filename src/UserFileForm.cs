@@ -1324,11 +1324,12 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 
         private void UserFileForm_Load(object sender, System.EventArgs e)
         {
-            // The first load must not be filtered again. This flag stays true until a file or PN
-            // action clears it.
+            // The first load must not be filtered again. This flag is cleared once the load is
+            // done.
             m_NotCheckData = true;
             m_updateButtonLabels();
             loadCurrentData();
+            m_NotCheckData = false;
         }
 
         private void loadCurrentData()

@@ -62,6 +62,8 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
                 UserFileForm dialog = AppDriver.Get<UserFileForm>(form, "m_UserFileForm");
                 AppDriver.Get<Button>(dialog, fieldButton).PerformClick();
                 AppDriver.Get<TextBox>(dialog, "readDataTextBox").Text = bits;
+                // Typed text keeps only its bits, and the length box counts them.
+                Assert.Equal(bits.Replace(" ", "").Length.ToString(), AppDriver.Get<TextBox>(dialog, "dataBitSizeTextBox").Text);
                 dialog.Close();
             });
         }
@@ -81,7 +83,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
                     model.setContinuousChannelIsOn(1, true);
                     model.setContinuousChannelSlotNumber(1, 2);
                     model.setContinuousChannelDataType(1, 0, TsmComModelLib.COM.DataSource.Type.USER);
-                    EnterUserBits(form, "CCH1D0Button", "101100111010");
+                    EnterUserBits(form, "CCH1D0Button", "1011 0011 1010");
                     Assert.StartsWith("Apply Completed", Apply(form));
                     Assert.Contains(":RAD:TDSC:TSM:BBG:TSL3:TCH2:STAT ON", instrument.Received);
                     Assert.Contains(":MEM:DATA:BIT \"CCH1D0\", 12,#<2 bytes>", instrument.Received);
