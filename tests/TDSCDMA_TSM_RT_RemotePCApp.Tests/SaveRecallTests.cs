@@ -17,6 +17,8 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
                 ModelWrapperClass model = form.ComponentObject;
                 SaveRecallClass saveRecall = AppDriver.Get<SaveRecallClass>(form, "saveRecall");
                 model.setScrambleCode(5);
+                model.setFilterType(Filter.Type.GAUSSIAN);
+                model.setFrameSyncSource(FrameSync.Type.FS1000);
                 model.setTruncatedChannelIsOn(1, 4, true);
                 model.setTruncatedChannelDataType(1, 4, DataSource.Type.F1010);
                 model.setTruncatedChannelUserNumber(1, 4, 3);
@@ -35,6 +37,8 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
                 saveRecall.ReadSavedSettings(new MemoryStream(file.ToArray()));
 
                 Assert.Equal(5, model.getScrambleCode());
+                Assert.Equal(Filter.Type.GAUSSIAN, model.getFilterType());
+                Assert.Equal(FrameSync.Type.FS1000, model.getFrameSyncSource());
                 Assert.True(model.getTruncatedChannelIsOn(1, 4));
                 Assert.Equal(DataSource.Type.F1010, model.getTruncatedChannelDataType(1, 4));
                 Assert.Equal(3, model.getTruncatedChannelUserNumber(1, 4));
