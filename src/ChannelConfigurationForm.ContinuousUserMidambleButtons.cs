@@ -27,8 +27,11 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
                                                              this.m_continuousChannel6UserNumberNumericUpDown, this.m_continuousChannel5UserNumberNumericUpDown,
                                                              this.m_continuousChannel4UserNumberNumericUpDown, this.m_continuousChannel3UserNumberNumericUpDown,
                                                              this.m_continuousChannel2UserNumberNumericUpDown, this.m_continuousChannel1UserNumberNumericUpDown,
-                                                             this.m_continuousChannel0UserNumberNumericUpDown, this.button8, this.button1, this.button2,
-                                                             this.button3, this.button4, this.button5, this.button6, this.button7,
+                                                             this.m_continuousChannel0UserNumberNumericUpDown, this.m_continuousChannel4SetupButton,
+                                                             this.m_continuousChannel7SetupButton, this.m_continuousChannel6SetupButton,
+                                                             this.m_continuousChannel5SetupButton, this.m_continuousChannel3SetupButton,
+                                                             this.m_continuousChannel1SetupButton, this.m_continuousChannel0SetupButton,
+                                                             this.m_continuousChannel2SetupButton,
                                                              this.m_continuousChannel7MoveToCurrentTimeSlotButton, this.m_continuousChannel6MoveToCurrentTimeSlotButton,
                                                              this.m_continuousChannel5MoveToCurrentTimeSlotButton, this.m_continuousChannel3MoveToCurrentTimeSlotButton,
                                                              this.m_continuousChannel4MoveToCurrentTimeSlotButton, this.m_continuousChannel1MoveToCurrentTimeSlotButton,
@@ -447,125 +450,125 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             this.m_continuousChannel0UserNumberNumericUpDown.ValueChanged +=
                 new System.EventHandler(this.m_continuousChannelxUserNumberNumericUpDown_ValueChanged);
             // 
-            // button8
+            // m_continuousChannel4SetupButton
             // 
-            this.button8.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
-                                                        System.Drawing.GraphicsUnit.Point, (0));
-            this.button8.Location = new System.Drawing.Point(452, 80);
-            this.button8.Name = "button8";
-            this.button8.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.button8.Size = new System.Drawing.Size(44, 20);
-            this.button8.TabIndex = 463;
-            this.button8.Tag = "4";
-            this.button8.Text = "Setup";
-            this.m_channelConfigFormToolTips.SetToolTip(this.button8,
+            this.m_continuousChannel4SetupButton.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
+                                                                                System.Drawing.GraphicsUnit.Point, (0));
+            this.m_continuousChannel4SetupButton.Location = new System.Drawing.Point(452, 80);
+            this.m_continuousChannel4SetupButton.Name = "m_continuousChannel4SetupButton";
+            this.m_continuousChannel4SetupButton.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.m_continuousChannel4SetupButton.Size = new System.Drawing.Size(44, 20);
+            this.m_continuousChannel4SetupButton.TabIndex = 463;
+            this.m_continuousChannel4SetupButton.Tag = "4";
+            this.m_continuousChannel4SetupButton.Text = "Setup";
+            this.m_channelConfigFormToolTips.SetToolTip(this.m_continuousChannel4SetupButton,
                                                         "Opens continuous channel configuration menu.");
-            this.button8.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
+            this.m_continuousChannel4SetupButton.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
             // 
-            // button1
+            // m_continuousChannel7SetupButton
             // 
-            this.button1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
-                                                        System.Drawing.GraphicsUnit.Point, (0));
-            this.button1.Location = new System.Drawing.Point(452, 140);
-            this.button1.Name = "button1";
-            this.button1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.button1.Size = new System.Drawing.Size(44, 20);
-            this.button1.TabIndex = 462;
-            this.button1.Tag = "7";
-            this.button1.Text = "Setup";
-            this.m_channelConfigFormToolTips.SetToolTip(this.button1,
+            this.m_continuousChannel7SetupButton.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
+                                                                                System.Drawing.GraphicsUnit.Point, (0));
+            this.m_continuousChannel7SetupButton.Location = new System.Drawing.Point(452, 140);
+            this.m_continuousChannel7SetupButton.Name = "m_continuousChannel7SetupButton";
+            this.m_continuousChannel7SetupButton.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.m_continuousChannel7SetupButton.Size = new System.Drawing.Size(44, 20);
+            this.m_continuousChannel7SetupButton.TabIndex = 462;
+            this.m_continuousChannel7SetupButton.Tag = "7";
+            this.m_continuousChannel7SetupButton.Text = "Setup";
+            this.m_channelConfigFormToolTips.SetToolTip(this.m_continuousChannel7SetupButton,
                                                         "Opens continuous channel configuration menu.");
-            this.button1.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
+            this.m_continuousChannel7SetupButton.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
             // 
-            // button2
+            // m_continuousChannel6SetupButton
             // 
-            this.button2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
-                                                        System.Drawing.GraphicsUnit.Point, (0));
-            this.button2.Location = new System.Drawing.Point(452, 120);
-            this.button2.Name = "button2";
-            this.button2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.button2.Size = new System.Drawing.Size(44, 20);
-            this.button2.TabIndex = 461;
-            this.button2.Tag = "6";
-            this.button2.Text = "Setup";
-            this.m_channelConfigFormToolTips.SetToolTip(this.button2,
+            this.m_continuousChannel6SetupButton.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
+                                                                                System.Drawing.GraphicsUnit.Point, (0));
+            this.m_continuousChannel6SetupButton.Location = new System.Drawing.Point(452, 120);
+            this.m_continuousChannel6SetupButton.Name = "m_continuousChannel6SetupButton";
+            this.m_continuousChannel6SetupButton.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.m_continuousChannel6SetupButton.Size = new System.Drawing.Size(44, 20);
+            this.m_continuousChannel6SetupButton.TabIndex = 461;
+            this.m_continuousChannel6SetupButton.Tag = "6";
+            this.m_continuousChannel6SetupButton.Text = "Setup";
+            this.m_channelConfigFormToolTips.SetToolTip(this.m_continuousChannel6SetupButton,
                                                         "Opens continuous channel configuration menu.");
-            this.button2.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
+            this.m_continuousChannel6SetupButton.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
             // 
-            // button3
+            // m_continuousChannel5SetupButton
             // 
-            this.button3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
-                                                        System.Drawing.GraphicsUnit.Point, (0));
-            this.button3.Location = new System.Drawing.Point(452, 100);
-            this.button3.Name = "button3";
-            this.button3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.button3.Size = new System.Drawing.Size(44, 20);
-            this.button3.TabIndex = 460;
-            this.button3.Tag = "5";
-            this.button3.Text = "Setup";
-            this.m_channelConfigFormToolTips.SetToolTip(this.button3,
+            this.m_continuousChannel5SetupButton.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
+                                                                                System.Drawing.GraphicsUnit.Point, (0));
+            this.m_continuousChannel5SetupButton.Location = new System.Drawing.Point(452, 100);
+            this.m_continuousChannel5SetupButton.Name = "m_continuousChannel5SetupButton";
+            this.m_continuousChannel5SetupButton.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.m_continuousChannel5SetupButton.Size = new System.Drawing.Size(44, 20);
+            this.m_continuousChannel5SetupButton.TabIndex = 460;
+            this.m_continuousChannel5SetupButton.Tag = "5";
+            this.m_continuousChannel5SetupButton.Text = "Setup";
+            this.m_channelConfigFormToolTips.SetToolTip(this.m_continuousChannel5SetupButton,
                                                         "Opens continuous channel configuration menu.");
-            this.button3.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
+            this.m_continuousChannel5SetupButton.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
             // 
-            // button4
+            // m_continuousChannel3SetupButton
             // 
-            this.button4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
-                                                        System.Drawing.GraphicsUnit.Point, (0));
-            this.button4.Location = new System.Drawing.Point(452, 60);
-            this.button4.Name = "button4";
-            this.button4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.button4.Size = new System.Drawing.Size(44, 20);
-            this.button4.TabIndex = 459;
-            this.button4.Tag = "3";
-            this.button4.Text = "Setup";
-            this.m_channelConfigFormToolTips.SetToolTip(this.button4,
+            this.m_continuousChannel3SetupButton.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
+                                                                                System.Drawing.GraphicsUnit.Point, (0));
+            this.m_continuousChannel3SetupButton.Location = new System.Drawing.Point(452, 60);
+            this.m_continuousChannel3SetupButton.Name = "m_continuousChannel3SetupButton";
+            this.m_continuousChannel3SetupButton.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.m_continuousChannel3SetupButton.Size = new System.Drawing.Size(44, 20);
+            this.m_continuousChannel3SetupButton.TabIndex = 459;
+            this.m_continuousChannel3SetupButton.Tag = "3";
+            this.m_continuousChannel3SetupButton.Text = "Setup";
+            this.m_channelConfigFormToolTips.SetToolTip(this.m_continuousChannel3SetupButton,
                                                         "Opens continuous channel configuration menu.");
-            this.button4.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
+            this.m_continuousChannel3SetupButton.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
             // 
-            // button5
+            // m_continuousChannel1SetupButton
             // 
-            this.button5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
-                                                        System.Drawing.GraphicsUnit.Point, (0));
-            this.button5.Location = new System.Drawing.Point(452, 20);
-            this.button5.Name = "button5";
-            this.button5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.button5.Size = new System.Drawing.Size(44, 20);
-            this.button5.TabIndex = 457;
-            this.button5.Tag = "1";
-            this.button5.Text = "Setup";
-            this.m_channelConfigFormToolTips.SetToolTip(this.button5,
+            this.m_continuousChannel1SetupButton.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
+                                                                                System.Drawing.GraphicsUnit.Point, (0));
+            this.m_continuousChannel1SetupButton.Location = new System.Drawing.Point(452, 20);
+            this.m_continuousChannel1SetupButton.Name = "m_continuousChannel1SetupButton";
+            this.m_continuousChannel1SetupButton.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.m_continuousChannel1SetupButton.Size = new System.Drawing.Size(44, 20);
+            this.m_continuousChannel1SetupButton.TabIndex = 457;
+            this.m_continuousChannel1SetupButton.Tag = "1";
+            this.m_continuousChannel1SetupButton.Text = "Setup";
+            this.m_channelConfigFormToolTips.SetToolTip(this.m_continuousChannel1SetupButton,
                                                         "Opens continuous channel configuration menu.");
-            this.button5.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
+            this.m_continuousChannel1SetupButton.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
             // 
-            // button6
+            // m_continuousChannel0SetupButton
             // 
-            this.button6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
-                                                        System.Drawing.GraphicsUnit.Point, (0));
-            this.button6.Location = new System.Drawing.Point(452, 0);
-            this.button6.Name = "button6";
-            this.button6.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.button6.Size = new System.Drawing.Size(44, 20);
-            this.button6.TabIndex = 456;
-            this.button6.Tag = "0";
-            this.button6.Text = "Setup";
-            this.m_channelConfigFormToolTips.SetToolTip(this.button6,
+            this.m_continuousChannel0SetupButton.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
+                                                                                System.Drawing.GraphicsUnit.Point, (0));
+            this.m_continuousChannel0SetupButton.Location = new System.Drawing.Point(452, 0);
+            this.m_continuousChannel0SetupButton.Name = "m_continuousChannel0SetupButton";
+            this.m_continuousChannel0SetupButton.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.m_continuousChannel0SetupButton.Size = new System.Drawing.Size(44, 20);
+            this.m_continuousChannel0SetupButton.TabIndex = 456;
+            this.m_continuousChannel0SetupButton.Tag = "0";
+            this.m_continuousChannel0SetupButton.Text = "Setup";
+            this.m_channelConfigFormToolTips.SetToolTip(this.m_continuousChannel0SetupButton,
                                                         "Opens continuous channel configuration menu.");
-            this.button6.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
+            this.m_continuousChannel0SetupButton.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
             // 
-            // button7
+            // m_continuousChannel2SetupButton
             // 
-            this.button7.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
-                                                        System.Drawing.GraphicsUnit.Point, (0));
-            this.button7.Location = new System.Drawing.Point(452, 40);
-            this.button7.Name = "button7";
-            this.button7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.button7.Size = new System.Drawing.Size(44, 20);
-            this.button7.TabIndex = 458;
-            this.button7.Tag = "2";
-            this.button7.Text = "Setup";
-            this.m_channelConfigFormToolTips.SetToolTip(this.button7,
+            this.m_continuousChannel2SetupButton.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular,
+                                                                                System.Drawing.GraphicsUnit.Point, (0));
+            this.m_continuousChannel2SetupButton.Location = new System.Drawing.Point(452, 40);
+            this.m_continuousChannel2SetupButton.Name = "m_continuousChannel2SetupButton";
+            this.m_continuousChannel2SetupButton.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.m_continuousChannel2SetupButton.Size = new System.Drawing.Size(44, 20);
+            this.m_continuousChannel2SetupButton.TabIndex = 458;
+            this.m_continuousChannel2SetupButton.Tag = "2";
+            this.m_continuousChannel2SetupButton.Text = "Setup";
+            this.m_channelConfigFormToolTips.SetToolTip(this.m_continuousChannel2SetupButton,
                                                         "Opens continuous channel configuration menu.");
-            this.button7.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
+            this.m_continuousChannel2SetupButton.Click += new System.EventHandler(this.m_continuousChannelSetupButton_Click);
             // 
             // m_continuousChannel7MoveToCurrentTimeSlotButton
             // 

@@ -90,7 +90,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
         private System.Windows.Forms.Button CCH7TCBButton;
         private System.Windows.Forms.Button CCH7PCBButton;
         private System.Windows.Forms.Button CCH7D1Button;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button m_PN15Button;
         private System.Windows.Forms.TextBox m_EditDataTextBox;
         private System.Windows.Forms.TextBox m_EditChannelTextBox;
         private System.Windows.Forms.Button m_clearDataButton;
@@ -347,7 +347,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             this.label13 = new System.Windows.Forms.Label();
             this.userFileOpenDialog = new System.Windows.Forms.OpenFileDialog();
             this.m_OverwriteCheckBox = new System.Windows.Forms.RadioButton();
-            this.button2 = new System.Windows.Forms.Button();
+            this.m_PN15Button = new System.Windows.Forms.Button();
             this.m_PN9Button = new System.Windows.Forms.Button();
             this.m_EditDataTextBox = new System.Windows.Forms.TextBox();
             this.m_EditChannelTextBox = new System.Windows.Forms.TextBox();
@@ -1002,16 +1002,16 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             this.m_OverwriteCheckBox.Text = "Replace all";
             this.m_UserDataBitsToolTips.SetToolTip(this.m_OverwriteCheckBox, "Sets editing type to \"replace\".");
             // 
-            // button2
+            // m_PN15Button
             // 
-            this.button2.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this.button2.Location = new System.Drawing.Point(8, 80);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(112, 24);
-            this.button2.TabIndex = 63;
-            this.button2.Text = "PN15";
-            this.m_UserDataBitsToolTips.SetToolTip(this.button2, "Generate PN15 bit sequence.");
-            this.button2.Click += new System.EventHandler(this.m_PN15Button_Clicked);
+            this.m_PN15Button.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.m_PN15Button.Location = new System.Drawing.Point(8, 80);
+            this.m_PN15Button.Name = "m_PN15Button";
+            this.m_PN15Button.Size = new System.Drawing.Size(112, 24);
+            this.m_PN15Button.TabIndex = 63;
+            this.m_PN15Button.Text = "PN15";
+            this.m_UserDataBitsToolTips.SetToolTip(this.m_PN15Button, "Generate PN15 bit sequence.");
+            this.m_PN15Button.Click += new System.EventHandler(this.m_PN15Button_Clicked);
             // 
             // m_PN9Button
             // 
@@ -1163,7 +1163,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
             // 
             this.groupBox2.Controls.Add(this.fileOpenButton);
             this.groupBox2.Controls.Add(this.m_PN9Button);
-            this.groupBox2.Controls.Add(this.button2);
+            this.groupBox2.Controls.Add(this.m_PN15Button);
             this.groupBox2.Controls.Add(this.m_InsertCheckBox);
             this.groupBox2.Controls.Add(this.m_OverwriteCheckBox);
             this.groupBox2.Location = new System.Drawing.Point(424, 8);

@@ -27,7 +27,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.Tests
                     moveHere.PerformClick();
                     Assert.Equal("2", moveHere.Text);
                     ContinuousChannelConfigurationForm continuous = AppDriver.Get<ContinuousChannelConfigurationForm>(dialog, "continuousChannelConfigurationForm");
-                    AppDriver.WhileModal(() => AppDriver.Get<Button>(dialog, "button4").PerformClick(), () =>
+                    AppDriver.WhileModal(() => AppDriver.Get<Button>(dialog, "m_continuousChannel3SetupButton").PerformClick(), () =>
                     {
                         Assert.Equal(3, continuous.currentEditChannel);
                         AppDriver.Get<CheckBox>(continuous, "m_StateCheckBox").Checked = true;
