@@ -555,7 +555,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 			// control. Setting Value raises ValueChanged, and a value outside the control's
 			// Minimum or Maximum throws.
 			m_tools.m_normalizeTimeslotRelativePower();
-			m_timeSlot0NumericUpDown.Value = Convert.ToDecimal(m_component.getTimeSlotPower_db((int)0));
+			m_timeSlot0NumericUpDown.Value = Convert.ToDecimal(m_component.getTimeSlotPower_db(0));
 
 			m_dwptsNumericUpDown.Value = Convert.ToDecimal(m_component.getDwPTSPower_db());
 			m_upptsNumericUpDown.Value = Convert.ToDecimal(m_component.getUpPTSPower_db());
@@ -588,7 +588,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 				switch(slot)
 				{
 					case 0:
-						chkSlot0.Checked= m_component.getTimeSlotIsOn((int)0);
+						chkSlot0.Checked= m_component.getTimeSlotIsOn(0);
 						break;
 
 					case 1:

@@ -332,9 +332,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib
         /// </summary>
         public string sendScpiQueryCommand(string cmd)
         {
-            string res;
-            res = m_model.Interface.SendScpiQueryCommand(cmd);
-            return res;
+            return m_model.Interface.SendScpiQueryCommand(cmd);
         }
 
         /// <summary>
@@ -342,9 +340,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib
         /// </summary>
         public bool sendScpiCommand(string cmd)
         {
-            bool res;
-            res = m_model.Interface.SendScpiCommand(cmd);
-            return res;
+            return m_model.Interface.SendScpiCommand(cmd);
         }
 
 

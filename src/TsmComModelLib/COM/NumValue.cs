@@ -114,7 +114,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
 			}
 			set
 			{
-				decimal tmp_value = (decimal)value;
+				decimal tmp_value = value;
 				if(m_rangeCheck)
 				{
 					// Max is tested before Min, so with reversed limits the minimum wins: max 5,
@@ -130,7 +130,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
 					if(m_stepCheck)
 					{
 						decimal tmp = Math.Round((tmp_value - m_minLimit)/m_step);
-						tmp_value = (decimal)((decimal)tmp*m_step + m_minLimit);
+						tmp_value = tmp*m_step + m_minLimit;
 					}
 				}
 				m_value = tmp_value;
@@ -172,7 +172,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
 			}
 			set
 			{
-				m_maxLimit = (decimal)value;
+				m_maxLimit = value;
 			}
 		}
 		
@@ -207,7 +207,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
 			}
 			set
 			{
-				m_minLimit = (decimal)value;
+				m_minLimit = value;
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
 			}
 			set
 			{
-				m_step = (decimal)value;
+				m_step = value;
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.COM
 			}
 			set
 			{
-				m_fraction = (int)value;
+				m_fraction = value;
 			}
 		}
 
