@@ -458,7 +458,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO
             // the data are not escaped; the declared length tells the receiver where the block
             // ends.
             data.CopyTo(readbuff, buff.Length);
-            readbuff[buff.Length + data.Length] = 0x0A;
+            readbuff[buff.Length + data.Length] = GPIB_CODE_EOL;
             // The current device timeout is saved and raised to 10000 ms for this one write, then
             // restored after SendByteArray returns. This leaves the caller's IoTimeout setting as
             // it was.
