@@ -452,13 +452,13 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO
 
             // Sized for header plus payload plus one terminator byte. For example, cmd ":DATA " (6
             // chars) plus "#41500" gives a 12-byte header and a 1513-byte buffer.
-            byte[] readbuff = new byte[buff.Length + data.Length + 1]; 
-            buff.CopyTo(readbuff, 0);
+            byte[] sendBuff = new byte[buff.Length + data.Length + 1]; 
+            buff.CopyTo(sendBuff, 0);
             // Payload bytes are copied verbatim after the header, so values such as 0x0A inside
             // the data are not escaped; the declared length tells the receiver where the block
             // ends.
-            data.CopyTo(readbuff, buff.Length);
-            readbuff[buff.Length + data.Length] = GPIB_CODE_EOL;
+            data.CopyTo(sendBuff, buff.Length);
+            sendBuff[buff.Length + data.Length] = GPIB_CODE_EOL;
             // The current device timeout is saved and raised to 10000 ms for this one write, then
             // restored after SendByteArray returns. This leaves the caller's IoTimeout setting as
             // it was.
@@ -471,7 +471,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp.TsmComModelLib.IO
                 Console.WriteLine("GPIB:SendIEEEBlockData() \"{0}\"", str);
             }                   
 
-            retVal = SendByteArray(readbuff);
+            retVal = SendByteArray(sendBuff);
             SetTimeoutInMilisecond(originTimeout);
             if (m_debug)
             {
