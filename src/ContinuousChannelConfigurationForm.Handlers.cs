@@ -771,7 +771,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 
         private void ContinuousChannelConfigurationForm_Closing(object sender, CancelEventArgs e)
         {
-            Close();
+            // The form is already closing. Calling Close here would raise Closing again.
         }
 
         /// <summary>

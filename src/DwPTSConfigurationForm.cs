@@ -297,7 +297,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 
         private void DwPTSConfigurationForm_Closing(object sender, CancelEventArgs e)
         {
-            Close();
+            // The form is already closing. Calling Close here would raise Closing again.
         }
 
         private void m_ValidaterNumericUpDown_Validating(object sender, CancelEventArgs e)

@@ -307,7 +307,7 @@ namespace TDSCDMA_TSM_RT_RemotePCApp
 
 		private void UpPTSConfigurationForm_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			Close();
+			// The form is already closing. Calling Close here would raise Closing again.
 		}
 
 		private void m_syncCodeNumericUpDown_ValueChanged(object sender, System.EventArgs e)
